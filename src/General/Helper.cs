@@ -24,46 +24,47 @@ namespace BrilaRa.Sistemas.Transversal.General
             string serverDomain = ConfigurationManager.AppSettings["LDAPPath"];
             string dominio = ConfigurationManager.AppSettings["LDAPDomain"];
             using (DirectoryEntry den = new DirectoryEntry(serverDomain))
+            using (DirectorySearcher ds = new DirectorySearcher(den))
             {
-                DirectorySearcher ds = new DirectorySearcher(den);
                 ds.Filter = filtro;                    
-                SearchResultCollection resultsUsers = ds.FindAll();
-
-                foreach (SearchResult srResult in resultsUsers)
+                using (SearchResultCollection resultsUsers = ds.FindAll())
                 {
-                    usLDAPEnt = new UsuarioLDAP();
-                    DirectoryEntry deUser = srResult.GetDirectoryEntry();
-                    // The filter may also match groups or computers, and only user objects become
-                    // UsuarioLDAP.
-                    if (!deUser.SchemaClassName.Equals("user"))
+                    foreach (SearchResult srResult in resultsUsers)
                     {
-                        continue;
-                    }
-                    string nombre = deUser.Properties["givenname"].Value == null ? string.Empty : deUser.Properties["givenname"].Value.ToString();
-                    if (string.IsNullOrEmpty(nombre))
-                        continue;
-                    string nombreCompleto = deUser.Properties["displayName"].Value == null ? string.Empty : deUser.Properties["displayName"].Value.ToString();
-                    if (string.IsNullOrEmpty(nombreCompleto))
-                        continue;
-                    string cedula = deUser.Properties["sAMAccountName"].Value == null ? string.Empty : deUser.Properties["sAMAccountName"].Value.ToString();
-                    if (string.IsNullOrEmpty(cedula))
-                        continue;
+                        usLDAPEnt = new UsuarioLDAP();
+                        DirectoryEntry deUser = srResult.GetDirectoryEntry();
+                        // The filter may also match groups or computers, and only user objects become
+                        // UsuarioLDAP.
+                        if (!deUser.SchemaClassName.Equals("user"))
+                        {
+                            continue;
+                        }
+                        string nombre = deUser.Properties["givenname"].Value == null ? string.Empty : deUser.Properties["givenname"].Value.ToString();
+                        if (string.IsNullOrEmpty(nombre))
+                            continue;
+                        string nombreCompleto = deUser.Properties["displayName"].Value == null ? string.Empty : deUser.Properties["displayName"].Value.ToString();
+                        if (string.IsNullOrEmpty(nombreCompleto))
+                            continue;
+                        string cedula = deUser.Properties["sAMAccountName"].Value == null ? string.Empty : deUser.Properties["sAMAccountName"].Value.ToString();
+                        if (string.IsNullOrEmpty(cedula))
+                            continue;
                     
-                    // This reads the same attribute as cedula, because directory attribute names
-                    // are case-insensitive.
-                    string userName = deUser.Properties["samaccountname"].Value == null ? string.Empty : deUser.Properties["samaccountname"].Value.ToString();
-                    if (string.IsNullOrEmpty(userName))
-                        continue;
-                    if (!userName.Contains("\\"))
-                        userName = dominio + userName;
-                    string mail = deUser.Properties["mail"].Value == null ? string.Empty : deUser.Properties["mail"].Value.ToString();
+                        // This reads the same attribute as cedula, because directory attribute names
+                        // are case-insensitive.
+                        string userName = deUser.Properties["samaccountname"].Value == null ? string.Empty : deUser.Properties["samaccountname"].Value.ToString();
+                        if (string.IsNullOrEmpty(userName))
+                            continue;
+                        if (!userName.Contains("\\"))
+                            userName = dominio + userName;
+                        string mail = deUser.Properties["mail"].Value == null ? string.Empty : deUser.Properties["mail"].Value.ToString();
 
-                    usLDAPEnt.Correo = mail;
-                    usLDAPEnt.Nombre = nombre;
-                    usLDAPEnt.UsuarioRed = userName;
-                    usLDAPEnt.NombreCompleto = nombreCompleto;
-                    usLDAPEnt.Cedula = cedula;
-                    lisUser.Add(usLDAPEnt);
+                        usLDAPEnt.Correo = mail;
+                        usLDAPEnt.Nombre = nombre;
+                        usLDAPEnt.UsuarioRed = userName;
+                        usLDAPEnt.NombreCompleto = nombreCompleto;
+                        usLDAPEnt.Cedula = cedula;
+                        lisUser.Add(usLDAPEnt);
+                    }
                 }
                 return lisUser;
             }            
@@ -92,43 +93,45 @@ namespace BrilaRa.Sistemas.Transversal.General
                     den.Password = password;
                 }
 
-                DirectorySearcher ds = new DirectorySearcher(den);
-
-                ds.Filter = ldapFiltro;
-                SearchResultCollection resultsUsers = ds.FindAll();
-
-                foreach (SearchResult srResult in resultsUsers)
+                using (DirectorySearcher ds = new DirectorySearcher(den))
                 {
-                    usLDAPEnt = new UsuarioLDAP();
-                    DirectoryEntry deUser = srResult.GetDirectoryEntry();
+                    ds.Filter = ldapFiltro;
+                    using (SearchResultCollection resultsUsers = ds.FindAll())
+                    {
+                        foreach (SearchResult srResult in resultsUsers)
+                        {
+                            usLDAPEnt = new UsuarioLDAP();
+                            DirectoryEntry deUser = srResult.GetDirectoryEntry();
 
-                    string nombre = deUser.Properties["givenname"].Value == null ? string.Empty : deUser.Properties["givenname"].Value.ToString();
-                    if (string.IsNullOrEmpty(nombre))
-                        continue;
-                    string nombreCompleto = deUser.Properties["displayName"].Value == null ? string.Empty : deUser.Properties["displayName"].Value.ToString();
-                    if (string.IsNullOrEmpty(nombreCompleto))
-                        continue;
-                    string userName = deUser.Properties["sAMAccountName"].Value == null ? string.Empty : deUser.Properties["sAMAccountName"].Value.ToString();
-                    if (string.IsNullOrEmpty(userName))
-                        continue;
-                    if (!userName.Contains("\\"))
-                        userName = dominio + userName;
-                    // Cedula keeps the bare account name, read before the domain prefix was added
-                    // to userName.
-                    string cedula = deUser.Properties["sAMAccountName"].Value == null ? string.Empty : deUser.Properties["sAMAccountName"].Value.ToString();
-                    if (string.IsNullOrEmpty(cedula))
-                        continue;
-                    string mail = deUser.Properties["mail"].Value == null ? string.Empty : deUser.Properties["mail"].Value.ToString();
+                            string nombre = deUser.Properties["givenname"].Value == null ? string.Empty : deUser.Properties["givenname"].Value.ToString();
+                            if (string.IsNullOrEmpty(nombre))
+                                continue;
+                            string nombreCompleto = deUser.Properties["displayName"].Value == null ? string.Empty : deUser.Properties["displayName"].Value.ToString();
+                            if (string.IsNullOrEmpty(nombreCompleto))
+                                continue;
+                            string userName = deUser.Properties["sAMAccountName"].Value == null ? string.Empty : deUser.Properties["sAMAccountName"].Value.ToString();
+                            if (string.IsNullOrEmpty(userName))
+                                continue;
+                            if (!userName.Contains("\\"))
+                                userName = dominio + userName;
+                            // Cedula keeps the bare account name, read before the domain prefix was added
+                            // to userName.
+                            string cedula = deUser.Properties["sAMAccountName"].Value == null ? string.Empty : deUser.Properties["sAMAccountName"].Value.ToString();
+                            if (string.IsNullOrEmpty(cedula))
+                                continue;
+                            string mail = deUser.Properties["mail"].Value == null ? string.Empty : deUser.Properties["mail"].Value.ToString();
 
-                    string dependencia = deUser.Properties["title"].Value == null ? string.Empty : deUser.Properties["title"].Value.ToString();
+                            string dependencia = deUser.Properties["title"].Value == null ? string.Empty : deUser.Properties["title"].Value.ToString();
 
-                    usLDAPEnt.Correo = mail;
-                    usLDAPEnt.Nombre = nombre;
-                    usLDAPEnt.UsuarioRed = userName;
-                    usLDAPEnt.NombreCompleto = nombreCompleto;
-                    usLDAPEnt.Cedula = cedula;
-                    usLDAPEnt.Dependencia = dependencia;
-                    lisUser.Add(usLDAPEnt);
+                            usLDAPEnt.Correo = mail;
+                            usLDAPEnt.Nombre = nombre;
+                            usLDAPEnt.UsuarioRed = userName;
+                            usLDAPEnt.NombreCompleto = nombreCompleto;
+                            usLDAPEnt.Cedula = cedula;
+                            usLDAPEnt.Dependencia = dependencia;
+                            lisUser.Add(usLDAPEnt);
+                        }
+                    }
                 }
                 return lisUser;
             }
@@ -179,13 +182,13 @@ namespace BrilaRa.Sistemas.Transversal.General
 
 
             // The cid here must match the ContentId set on the LinkedResource below; rename both
-            // together. Texto is changed on the caller's object, so sending the same MensajeCorreo
-            // again appends a second tag.
+            // together.
+            string texto = parametros.Texto;
             if (!string.IsNullOrEmpty(parametros.RutaArchivoIntegrado))
-                parametros.Texto = parametros.Texto + @"<p><img alt=""""" + @" src=""cid:ImageGM_left""" + "/></p>";
+                texto = texto + @"<p><img alt=""""" + @" src=""cid:ImageGM_left""" + "/></p>";
 
             // The HTML is encoded as ISO-8859-1, so characters outside Latin-1 are not kept.
-            AlternateView body = AlternateView.CreateAlternateViewFromString(parametros.Texto, System.Text.Encoding.GetEncoding("ISO-8859-1"), "text/html");
+            AlternateView body = AlternateView.CreateAlternateViewFromString(texto, System.Text.Encoding.GetEncoding("ISO-8859-1"), "text/html");
             
             // The file is opened here, so a missing path throws before anything is sent.
             if (!string.IsNullOrEmpty(parametros.RutaArchivoAdjunto))
@@ -193,7 +196,16 @@ namespace BrilaRa.Sistemas.Transversal.General
 
             if (!string.IsNullOrEmpty(parametros.RutaArchivoIntegrado))
             {
-                LinkedResource recurso = new LinkedResource(parametros.RutaArchivoIntegrado, "image/jpg");
+                LinkedResource recurso;
+                try
+                {
+                    recurso = new LinkedResource(parametros.RutaArchivoIntegrado, MediaTypeNames.Image.Jpeg);
+                }
+                catch
+                {
+                    mensajeCorreo.Dispose();
+                    throw;
+                }
                 recurso.ContentId = "ImageGM_left";
                 recurso.TransferEncoding = TransferEncoding.Base64;
                 body.LinkedResources.Add(recurso);

@@ -13,7 +13,7 @@ namespace BrilaRa.Sistemas.Transversal.General
         {
             if (string.IsNullOrEmpty(valor))
                 return false;
-            Regex reg = new Regex(@"^[\w-\.]+@([\w-]+\.)+[\w-]{2,4}?$");
+            Regex reg = new Regex(@"^[\w-\.]+@([\w-]+\.)+[\w-]{2,}$");
             return reg.IsMatch(valor.Trim());
         }
 
