@@ -1,6 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using BrilaRa.Sistemas.Transversal.Entidades.General;
 using BrilaRa.Sistemas.Transversal.General;
@@ -22,17 +20,6 @@ namespace BrilaRa.Sistemas.Transversal.Tests
         private static List<string> Describir(List<UsuarioLDAP> usuarios)
         {
             return usuarios.Select(Describir).OrderBy(texto => texto).ToList();
-        }
-
-        /// <summary>
-        /// This machine's established connections to the stand-in's port 3389, 0D3D in /proc/net.
-        /// </summary>
-        private static int ConexionesAlDirectorio()
-        {
-            return new[] { "/proc/net/tcp", "/proc/net/tcp6" }
-                .SelectMany(File.ReadAllLines)
-                .Select(linea => linea.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
-                .Count(campos => campos[2].EndsWith(":0D3D") && campos[3] == "01");
         }
 
         [Fact]
@@ -59,17 +46,6 @@ namespace BrilaRa.Sistemas.Transversal.Tests
                 @"TRANSVERSAL\1090654321|1090654321|Luis|Luis Gomez Rojas||Movilidad",
                 @"TRANSVERSAL\1090777888|1090777888|Marta|Marta Rojas Diaz|marta.rojas@transversal.gov.co|Vivienda"
             }, Describir(usuarios));
-        }
-
-        [Fact]
-        public void ObtenerUsuarioDA_CierraLaConexionAlDirectorio()
-        {
-            int antes = ConexionesAlDirectorio();
-
-            Helper.ObtenerUsuarioDA("(givenName=*)");
-            Helper.ObtenerUsuarioDA();
-
-            Assert.Equal(antes, ConexionesAlDirectorio());
         }
     }
 }

@@ -24,8 +24,8 @@ namespace BrilaRa.Sistemas.Transversal.General
             string serverDomain = ConfigurationManager.AppSettings["LDAPPath"];
             string dominio = ConfigurationManager.AppSettings["LDAPDomain"];
             using (DirectoryEntry den = new DirectoryEntry(serverDomain))
-            using (DirectorySearcher ds = new DirectorySearcher(den))
             {
+                DirectorySearcher ds = new DirectorySearcher(den);
                 ds.Filter = filtro;                    
                 using (SearchResultCollection resultsUsers = ds.FindAll())
                 {
@@ -93,44 +93,43 @@ namespace BrilaRa.Sistemas.Transversal.General
                     den.Password = password;
                 }
 
-                using (DirectorySearcher ds = new DirectorySearcher(den))
+                DirectorySearcher ds = new DirectorySearcher(den);
+
+                ds.Filter = ldapFiltro;
+                using (SearchResultCollection resultsUsers = ds.FindAll())
                 {
-                    ds.Filter = ldapFiltro;
-                    using (SearchResultCollection resultsUsers = ds.FindAll())
+                    foreach (SearchResult srResult in resultsUsers)
                     {
-                        foreach (SearchResult srResult in resultsUsers)
-                        {
-                            usLDAPEnt = new UsuarioLDAP();
-                            DirectoryEntry deUser = srResult.GetDirectoryEntry();
+                        usLDAPEnt = new UsuarioLDAP();
+                        DirectoryEntry deUser = srResult.GetDirectoryEntry();
 
-                            string nombre = deUser.Properties["givenname"].Value == null ? string.Empty : deUser.Properties["givenname"].Value.ToString();
-                            if (string.IsNullOrEmpty(nombre))
-                                continue;
-                            string nombreCompleto = deUser.Properties["displayName"].Value == null ? string.Empty : deUser.Properties["displayName"].Value.ToString();
-                            if (string.IsNullOrEmpty(nombreCompleto))
-                                continue;
-                            string userName = deUser.Properties["sAMAccountName"].Value == null ? string.Empty : deUser.Properties["sAMAccountName"].Value.ToString();
-                            if (string.IsNullOrEmpty(userName))
-                                continue;
-                            if (!userName.Contains("\\"))
-                                userName = dominio + userName;
-                            // Cedula keeps the bare account name, read before the domain prefix was added
-                            // to userName.
-                            string cedula = deUser.Properties["sAMAccountName"].Value == null ? string.Empty : deUser.Properties["sAMAccountName"].Value.ToString();
-                            if (string.IsNullOrEmpty(cedula))
-                                continue;
-                            string mail = deUser.Properties["mail"].Value == null ? string.Empty : deUser.Properties["mail"].Value.ToString();
+                        string nombre = deUser.Properties["givenname"].Value == null ? string.Empty : deUser.Properties["givenname"].Value.ToString();
+                        if (string.IsNullOrEmpty(nombre))
+                            continue;
+                        string nombreCompleto = deUser.Properties["displayName"].Value == null ? string.Empty : deUser.Properties["displayName"].Value.ToString();
+                        if (string.IsNullOrEmpty(nombreCompleto))
+                            continue;
+                        string userName = deUser.Properties["sAMAccountName"].Value == null ? string.Empty : deUser.Properties["sAMAccountName"].Value.ToString();
+                        if (string.IsNullOrEmpty(userName))
+                            continue;
+                        if (!userName.Contains("\\"))
+                            userName = dominio + userName;
+                        // Cedula keeps the bare account name, read before the domain prefix was added
+                        // to userName.
+                        string cedula = deUser.Properties["sAMAccountName"].Value == null ? string.Empty : deUser.Properties["sAMAccountName"].Value.ToString();
+                        if (string.IsNullOrEmpty(cedula))
+                            continue;
+                        string mail = deUser.Properties["mail"].Value == null ? string.Empty : deUser.Properties["mail"].Value.ToString();
 
-                            string dependencia = deUser.Properties["title"].Value == null ? string.Empty : deUser.Properties["title"].Value.ToString();
+                        string dependencia = deUser.Properties["title"].Value == null ? string.Empty : deUser.Properties["title"].Value.ToString();
 
-                            usLDAPEnt.Correo = mail;
-                            usLDAPEnt.Nombre = nombre;
-                            usLDAPEnt.UsuarioRed = userName;
-                            usLDAPEnt.NombreCompleto = nombreCompleto;
-                            usLDAPEnt.Cedula = cedula;
-                            usLDAPEnt.Dependencia = dependencia;
-                            lisUser.Add(usLDAPEnt);
-                        }
+                        usLDAPEnt.Correo = mail;
+                        usLDAPEnt.Nombre = nombre;
+                        usLDAPEnt.UsuarioRed = userName;
+                        usLDAPEnt.NombreCompleto = nombreCompleto;
+                        usLDAPEnt.Cedula = cedula;
+                        usLDAPEnt.Dependencia = dependencia;
+                        lisUser.Add(usLDAPEnt);
                     }
                 }
                 return lisUser;
