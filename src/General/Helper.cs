@@ -223,11 +223,9 @@ namespace BrilaRa.Sistemas.Transversal.General
         {
             if (string.IsNullOrEmpty(valor))
                 return string.Empty;
-            string separador = Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator; ;
+            string separador = Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator;
 
-            string conver = valor.Replace(separadorConvenido, separador);
-
-            return conver;
+            return valor.Replace(separadorConvenido, separador);
         }
     }
 }

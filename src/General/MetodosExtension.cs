@@ -53,8 +53,7 @@ namespace BrilaRa.Sistemas.Transversal.General
             if (string.IsNullOrEmpty(valor))
                 return DateTime.MinValue;
             string[] resultado = valor.Split('/');
-            DateTime fecha = new DateTime(Convert.ToInt32(resultado[2]), Convert.ToInt32(resultado[1]), Convert.ToInt32(resultado[0]));
-            return fecha;
+            return new DateTime(Convert.ToInt32(resultado[2]), Convert.ToInt32(resultado[1]), Convert.ToInt32(resultado[0]));
         }
 
         /// <summary>
@@ -66,8 +65,7 @@ namespace BrilaRa.Sistemas.Transversal.General
             if (string.IsNullOrEmpty(valor))
                 return false;
             float result;
-            var resultado = float.TryParse(valor, out result);
-            return resultado;
+            return float.TryParse(valor, out result);
         }
 
         public static bool ValidarDecimal(this string valor)
@@ -75,8 +73,7 @@ namespace BrilaRa.Sistemas.Transversal.General
             if (string.IsNullOrEmpty(valor))
                 return false;
             decimal result;
-            var resultado = decimal.TryParse(valor, out result);
-            return resultado;
+            return decimal.TryParse(valor, out result);
         }
 
         public static bool ValidarEntero(this string valor)
@@ -84,8 +81,7 @@ namespace BrilaRa.Sistemas.Transversal.General
             if (string.IsNullOrEmpty(valor))
                 return false;
             int result;
-            var resultado = int.TryParse(valor, out result);
-            return resultado;
+            return int.TryParse(valor, out result);
         }
     }
 }
